@@ -1,3 +1,13 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.IO.Ports;
+using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 
 
@@ -477,5 +487,1131 @@ namespace SYNELIX
         private PictureBox pictureBox1;
 
         #endregion // Controls
+
+        #region[Meter Link]
+
+        /// <summary>
+        /// The RS-485 port to the meter. The designer has none, so it is made in the constructor and
+        /// disposed with components.
+        /// </summary>
+        private SerialPort serialPort;
+        /// <summary>
+        /// Registers 0000-007D as last read from or written to the meter; null until the first Read.
+        /// This is the comparison base of the OnlyForSetting arrays.
+        /// </summary>
+        private int[] meterValues;
+        /// <summary>
+        /// The register of every setting control, filled from the control arrays in Form1_Load.
+        /// </summary>
+        private readonly Dictionary<Control, int> settingRegister = new Dictionary<Control, int>();
+
+        #endregion // Meter Link
+
+        #region[Form]
+
+        public Form1()
+        {
+            InitializeComponent();
+            serialPort = new SerialPort(components);
+            button_Setting.Click += new EventHandler(settingToolStripMenuItem_Click);
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            cmb_Port.Items.AddRange(SerialPort.GetPortNames());
+            // PC side and RS-485 group: 9600, N-8-2, address 1
+            cmb_BauRate.SelectedIndex = cmb_Setting_BaudRate.SelectedIndex = 3;
+            cmb_Parity.SelectedIndex = cmb_Setting_Parity.SelectedIndex = 1;
+            cmb_Address.SelectedIndex = cmb_Setting_Address.SelectedIndex = 0;
+            tb_TimeOut.Text = "500";
+            tb_DelayTime.Text = "1000";
+            btnDisconnect.Enabled = false;
+            groupBox_RS485_Protocol.Enabled = false;
+            groupBox_AO_Adjustment.Enabled = false;
+            lbwarning.ForeColor = Color.Red;
+            lbwarning.Visible = false;
+
+            // Control arrays, in register order
+            tb_RelayStatus = tb_Relay = new TextBox[] { tb_Relay1, tb_Relay2, tb_Relay3 };
+            cmb_System = new ComboBox[] { cmb_WiringandInput, comboBoxPrimaryVoltageUnit_CPT, cmbSecondaryCurrent, cmb_FuncLock,
+                comboBox_ResetEnergy, comboBoxW_DIV, comboBox_DP_Of_Vol_CPT, comboBox_DP_Of_Cur_CPT, comboBox_DP_Of_ActPwr_CPT };
+            tb_System = new TextBox[] { textBoxPrimaryVoltage_CPT, textBoxSecondaryVoltage_CPT, textBoxPrimaryCurrent_CPT,
+                textBoxAvgVol_CPT, textBoxAvgCur_CPT, textBoxAvgPwr_CPT, textBox_LowCut, textBoxPassword_CPT };
+            cmb_RelayRelative = new ComboBox[] { comboBoxRelayRelative_Relay1_CPT, comboBoxRelayRelative_Relay2_CPT, comboBoxRelayRelative_Relay3_CPT };
+            cmb_OnlyForRelayModeLanguageConvert = new ComboBox[] { comboBoxRelayMode_Relay1_CPT, comboBoxRelayMode_Relay2_CPT, comboBoxRelayMode_Relay3_CPT };
+            tb_RelaySetPoint = new TextBox[] { textBoxRelaySetPoint_Relay1_CPT, textBoxRelaySetPoint_Relay2_CPT, textBoxRelaySetPoint_Relay3_CPT };
+            tb_RelayStartBand = new TextBox[] { textBoxRelayStartBand_Relay1_CPT, textBoxRelayStartBand_Relay2_CPT, textBoxRelayStartBand_Relay3_CPT };
+            tb_RelayHysteresis = new TextBox[] { textBoxRelayHysteresis_Relay1_CPT, textBoxRelayHysteresis_Relay2_CPT, textBoxRelayHysteresis_Relay3_CPT };
+            TextBox[] startDelay = { textBoxRelayStartDelay_Relay1_CPT, textBoxRelayStartDelay_Relay2_CPT, textBoxRelayStartDelay_Relay3_CPT };
+            TextBox[] energized = { textBoxRelayEnergized_Relay1_CPT, textBoxRelayEnergized_Relay2_CPT, textBoxRelayEnergized_Relay3_CPT };
+            TextBox[] deEnergized = { textBoxRelayDeEnergized_Relay1_CPT, textBoxRelayDeEnergized_Relay2_CPT, textBoxRelayDeEnergized_Relay3_CPT };
+            cmb_Relay1to3_Setting = new ComboBox[6];
+            tb_Relay1to3_Setting = new TextBox[18];
+            tb_OnlyForSetting_Change_Alarm = new TextBox[9];
+            for (int r = 0; r < 3; r++)
+            {
+                cmb_Relay1to3_Setting[2 * r] = cmb_RelayRelative[r];
+                cmb_Relay1to3_Setting[2 * r + 1] = cmb_OnlyForRelayModeLanguageConvert[r];
+                tb_Relay1to3_Setting[r] = tb_RelaySetPoint[r];
+                new TextBox[] { tb_RelayStartBand[r], startDelay[r], tb_RelayHysteresis[r], energized[r], deEnergized[r] }.CopyTo(tb_Relay1to3_Setting, 3 + 5 * r);
+                new TextBox[] { startDelay[r], energized[r], deEnergized[r] }.CopyTo(tb_OnlyForSetting_Change_Alarm, 3 * r);
+            }
+            cmb_AORelative = new ComboBox[] { comboBoxParamRelativeAO1_CPT, comboBoxParamRelativeAO2_CPT, comboBoxParamRelativeAO3_CPT, comboBoxParamRelativeAO4_CPT };
+            ComboBox[] aoType = { comboBoxTypeAO1_CPT, comboBoxTypeAO2_CPT, comboBoxTypeAO3_CPT, comboBoxTypeAO4_CPT };
+            ComboBox[] aoClear = { comboBoxClearAO1_CPT, comboBoxClearAO2_CPT, comboBoxClearAO3_CPT, comboBoxClearAO4_CPT };
+            tb_AOLoScale = new TextBox[] { textBoxLowScaleAO1_CPT, textBoxLowScaleAO2_CPT, textBoxLowScaleAO3_CPT, textBoxLowScaleAO4_CPT };
+            tb_AOHiScale = new TextBox[] { textBoxHighScaleAO1_CPT, textBoxHighScaleAO2_CPT, textBoxHighScaleAO3_CPT, textBoxHighScaleAO4_CPT };
+            TextBox[] aoZero = { textBoxZeroAdjustmentAO1_CPT, textBoxZeroAdjustmentAO2_CPT, textBoxZeroAdjustmentAO3_CPT, textBoxZeroAdjustmentAO4_CPT };
+            TextBox[] aoSpan = { textBoxSpanAdjustmentAO1_CPT, textBoxSpanAdjustmentAO2_CPT, textBoxSpanAdjustmentAO3_CPT, textBoxSpanAdjustmentAO4_CPT };
+            tb_OnlyForSetting_Change_AO = new TextBox[] { textBoxHighLimitAO1_CPT, textBoxHighLimitAO2_CPT, textBoxHighLimitAO3_CPT, textBoxHighLimitAO4_CPT };
+            cmb_AO = new ComboBox[12];
+            tb_AO = new TextBox[20];
+            tb_OnlyForSetting_NoChange = new TextBox[8];
+            for (int a = 0; a < 4; a++)
+            {
+                new ComboBox[] { cmb_AORelative[a], aoType[a], aoClear[a] }.CopyTo(cmb_AO, 3 * a);
+                new TextBox[] { tb_AOLoScale[a], tb_AOHiScale[a], aoZero[a], aoSpan[a], tb_OnlyForSetting_Change_AO[a] }.CopyTo(tb_AO, 5 * a);
+                new TextBox[] { aoZero[a], aoSpan[a] }.CopyTo(tb_OnlyForSetting_NoChange, 2 * a);
+            }
+            cmb_OnlyForPulseLanguageConvert = new ComboBox[] { comboBoxParamRelativePulseOutput1_CPT, comboBoxParamRelativePulseOutput2_CPT };
+            cmb_PulseAndECI = new ComboBox[] { comboBoxExternalControlInputMode_CPT, comboBoxECI_Status_CPT,
+                comboBoxParamRelativePulseOutput1_CPT, comboBoxParamRelativePulseOutput2_CPT };
+            tb_PulseAndECI = new TextBox[] { textBoxECI_Debonce_CPT, textBoxPulseDevider_CPT, textBoxlabelPeriodofPulseOutputHigh_CPT };
+            cmbRS485Protocol = new ComboBox[] { cmb_Setting_Address, cmb_Setting_BaudRate, cmb_Setting_Parity };
+
+            // The settings compared and written: the energy reset is a command, written apart
+            cmb_OnlyForSetting = cmb_System.Where(c => c != comboBox_ResetEnergy).Concat(cmb_PulseAndECI).ToArray();
+            tb_OnlyForSetting_Change_System = tb_System.Concat(tb_PulseAndECI).ToArray();
+            cmb_OnlyForSetting_Change_Alarm = cmb_Relay1to3_Setting;
+            tb_OnlyForSetting_Change_Alarm_SetPoint = tb_RelaySetPoint;
+            tb_OnlyForSetting_Change_Alarm_StartBand = tb_RelayStartBand;
+            tb_OnlyForSetting_Change_Alarm_Hystersis = tb_RelayHysteresis;
+            cmb_OnlyForSetting_Change_AO = cmb_AO;
+            tb_OnlyForSetting_Change_AO_LowScale = tb_AOLoScale;
+            tb_OnlyForSetting_Change_AO_HighScale = tb_AOHiScale;
+            cmb_OnlyForLanguageConvert = cmb_RelayRelative.Concat(cmb_AORelative).ToArray();
+
+            // Registers (METER.md)
+            MapRegisters(cmb_System, 0x00, 0x02, 0x05, 0x0B, 0x0C, 0x0D, 0x0E, 0x0F, 0x10);
+            MapRegisters(tb_System, 0x01, 0x03, 0x04, 0x06, 0x07, 0x08, 0x09, 0x0A);
+            for (int r = 0; r < 3; r++)
+            {
+                MapRegisters(new Control[] { cmb_Relay1to3_Setting[2 * r], cmb_Relay1to3_Setting[2 * r + 1], tb_Relay1to3_Setting[r] },
+                    0x31 + 3 * r, 0x32 + 3 * r, 0x33 + 3 * r);
+                for (int k = 0; k < 5; k++)
+                {
+                    settingRegister[tb_Relay1to3_Setting[3 + 5 * r + k]] = 0x3A + 5 * r + k;
+                }
+            }
+            for (int a = 0; a < 4; a++)
+            {
+                MapRegisters(new Control[] { cmb_AO[3 * a], cmb_AO[3 * a + 1], cmb_AO[3 * a + 2] }, 0x4D + 8 * a, 0x4E + 8 * a, 0x53 + 8 * a);
+                MapRegisters(new Control[] { tb_AO[5 * a], tb_AO[5 * a + 1], tb_AO[5 * a + 2], tb_AO[5 * a + 3], tb_AO[5 * a + 4] },
+                    0x4F + 8 * a, 0x50 + 8 * a, 0x51 + 8 * a, 0x52 + 8 * a, 0x54 + 8 * a);
+            }
+            MapRegisters(cmb_PulseAndECI, 0x6D, 0x6E, 0x7A, 0x7B);
+            MapRegisters(tb_PulseAndECI, 0x6F, 0x7C, 0x7D);
+            MapRegisters(cmbRS485Protocol, 0x70, 0x71, 0x72);
+
+            regAddress = new byte[2];
+            Data_Length = new byte[2];
+            CRC_Check = new byte[2];
+            CMDbuffer = new byte[8];
+            CMDbuffer_CRC = new byte[6];
+            SettingCMDbuffer = new byte[8];
+            SettingCMDbuffer_CRC = new byte[6];
+            receivePollingDataLength = 5 + 2 * 61; // registers 000D-0049
+            receivePolling_buffer = new byte[receivePollingDataLength];
+            ini_time = 1;
+        }
+
+        private void MapRegisters(Control[] controls, params int[] registers)
+        {
+            for (int i = 0; i < controls.Length; i++)
+            {
+                settingRegister[controls[i]] = registers[i];
+            }
+        }
+
+        private void cmb_Change_RS485_Protocol_CheckedChanged(object sender, EventArgs e)
+        {
+            groupBox_RS485_Protocol.Enabled = cmb_Change_RS485_Protocol.Checked;
+        }
+
+        private void ckb_AO_Adjustment_CheckedChanged(object sender, EventArgs e)
+        {
+            groupBox_AO_Adjustment.Enabled = ckb_AO_Adjustment.Checked;
+        }
+
+        private void button_Close_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void linkLabelWebsite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            OpenLink(linkLabelWebsite.Text);
+        }
+
+        private void linkLabelContactUs_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            OpenLink("mailto:" + linkLabelContactUs.Text);
+        }
+
+        private void OpenLink(string target)
+        {
+            try
+            {
+                Process.Start(target);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Cannot open " + target + Environment.NewLine + ex.Message, "Error");
+            }
+        }
+
+        #endregion // Form
+
+        #region[Modbus Frames]
+
+        /// <summary>
+        /// CRC-16/Modbus (polynomial 0xA001 reflected, start 0xFFFF) of the first length bytes.
+        /// </summary>
+        private static int CRC16(byte[] data, int length)
+        {
+            int crc = 0xFFFF;
+            for (int i = 0; i < length; i++)
+            {
+                crc ^= data[i];
+                for (int bit = 0; bit < 8; bit++)
+                {
+                    crc = (crc & 1) != 0 ? (crc >> 1) ^ 0xA001 : crc >> 1;
+                }
+            }
+            return crc;
+        }
+
+        /// <summary>
+        /// Builds [address][function][register][data][CRC low][CRC high] into frame. For function 03
+        /// data is the register count, for 06 the value.
+        /// </summary>
+        private void BuildCommand(byte[] frame, byte[] frameCRC, int function, int register, int data)
+        {
+            regAddress[0] = (byte)(register >> 8);
+            regAddress[1] = (byte)register;
+            Data_Length[0] = (byte)(data >> 8);
+            Data_Length[1] = (byte)data;
+            frame[0] = (byte)address;
+            frame[1] = (byte)function;
+            frame[2] = regAddress[0];
+            frame[3] = regAddress[1];
+            frame[4] = Data_Length[0];
+            frame[5] = Data_Length[1];
+            Array.Copy(frame, frameCRC, 6);
+            nReg_CMD_CRC = CRC16(frameCRC, 6);
+            nReg_CMD_CRC_L = (byte)(nReg_CMD_CRC & 0xFF);
+            nReg_CMD_CRC_H = (byte)(nReg_CMD_CRC >> 8);
+            frame[6] = nReg_CMD_CRC_L;
+            frame[7] = nReg_CMD_CRC_H;
+        }
+
+        /// <summary>
+        /// Reads up to expected bytes within the read timeout. An error reply ends after 5 bytes.
+        /// </summary>
+        private int ReceiveFrame(byte[] buffer, int expected)
+        {
+            int received = 0;
+            try
+            {
+                while (received < expected)
+                {
+                    received += serialPort.Read(buffer, received, expected - received);
+                    if (received >= 5 && (buffer[1] & 0x80) != 0)
+                    {
+                        expected = 5;
+                    }
+                }
+            }
+            catch (TimeoutException)
+            {
+            }
+            tb_bufferShow.Text = ToHex(buffer, received);
+            return received;
+        }
+
+        /// <summary>
+        /// Sends frame and takes its reply into reply. Returns null for a good reply, otherwise why it
+        /// is not one.
+        /// </summary>
+        private string Transact(byte[] frame, byte[] reply)
+        {
+            serialPort.DiscardInBuffer();
+            serialPort.Write(frame, 0, frame.Length);
+            int received = ReceiveFrame(reply, reply.Length);
+            if (received < 5)
+            {
+                return "no reply";
+            }
+            CRC_Check[0] = reply[received - 2];
+            CRC_Check[1] = reply[received - 1];
+            nReg_DATA_CRC = CRC16(reply, received - 2);
+            nReg_DATA_CRC_L = (byte)(nReg_DATA_CRC & 0xFF);
+            nReg_DATA_CRC_H = (byte)(nReg_DATA_CRC >> 8);
+            if (CRC_Check[0] != nReg_DATA_CRC_L || CRC_Check[1] != nReg_DATA_CRC_H)
+            {
+                return "CRC error";
+            }
+            if (reply[0] != frame[0])
+            {
+                return "no reply";
+            }
+            if (reply[1] == (frame[1] | 0x80))
+            {
+                return "meter error code " + reply[2];
+            }
+            return reply[1] == frame[1] && received == reply.Length ? null : "no reply";
+        }
+
+        private static string ToHex(byte[] data, int length)
+        {
+            return BitConverter.ToString(data, 0, length).Replace('-', ' ');
+        }
+
+        /// <summary>
+        /// Parses hex bytes such as "01 03 00 70 00 03" and appends their CRC, low byte first. Bad hex
+        /// gives a message box and null.
+        /// </summary>
+        private byte[] HexFrameWithCRC(string text)
+        {
+            string[] tokens = text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            byte[] frame = new byte[tokens.Length + 2];
+            for (int i = 0; i < tokens.Length; i++)
+            {
+                if (!byte.TryParse(tokens[i], NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out frame[i]))
+                {
+                    tokens = new string[0];
+                    break;
+                }
+            }
+            if (tokens.Length == 0)
+            {
+                MessageBox.Show("Please type hex bytes, for example 01 03 00 70 00 03", "Error");
+                return null;
+            }
+            nReg_CMD_CRC = CRC16(frame, tokens.Length);
+            frame[tokens.Length] = (byte)(nReg_CMD_CRC & 0xFF);
+            frame[tokens.Length + 1] = (byte)(nReg_CMD_CRC >> 8);
+            return frame;
+        }
+
+        #endregion // Modbus Frames
+
+        #region[Connect and Poll]
+
+        private void btnConnect_Click(object sender, EventArgs e)
+        {
+            if (cmb_Port.Text.Trim() == string.Empty)
+            {
+                MessageBox.Show("Please choose or type a port.", "Error");
+                return;
+            }
+            try
+            {
+                timer.Interval = int.Parse(tb_DelayTime.Text);
+                OpenPort();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("The port cannot be opened:" + Environment.NewLine + ex.Message, "Error");
+                return;
+            }
+            isReading = true;
+            initial_Judge = true;
+            timer.Start();
+            btnConnect.Enabled = false;
+            btnDisconnect.Enabled = true;
+        }
+
+        /// <summary>
+        /// Opens the port with the PC-side settings of tab 1: baud, parity and stop bits, 8 data bits.
+        /// </summary>
+        private void OpenPort()
+        {
+            if (serialPort.IsOpen)
+            {
+                serialPort.Close();
+            }
+            serialPort.PortName = cmb_Port.Text.Trim();
+            serialPort.BaudRate = int.Parse(cmb_BauRate.Text);
+            serialPort.Parity = new Parity[] { Parity.None, Parity.None, Parity.Odd, Parity.Even }[cmb_Parity.SelectedIndex];
+            serialPort.StopBits = cmb_Parity.SelectedIndex == 1 ? StopBits.Two : StopBits.One;
+            serialPort.DataBits = 8;
+            serialPort.ReadTimeout = int.Parse(tb_TimeOut.Text);
+            address = int.Parse(cmb_Address.Text);
+            serialPort.Open();
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            if (!isReading)
+            {
+                return;
+            }
+            BuildCommand(CMDbuffer, CMDbuffer_CRC, 0x03, 0x0D, 61);
+            string fault = Transact(CMDbuffer, receivePolling_buffer);
+            if (fault != null)
+            {
+                LiveLight.BackColor = Color.Red;
+                labelStatus.Text = fault;
+                return;
+            }
+            LiveLight.BackColor = Color.Lime;
+            if (initial_Judge)
+            {
+                labelStatus.Text = "Connected";
+                initial_Judge = false;
+            }
+            ShowMeasurement();
+        }
+
+        /// <summary>
+        /// Fills tab 2 from the polled registers 000D-0049 in receivePolling_buffer.
+        /// </summary>
+        private void ShowMeasurement()
+        {
+            Func<int, int> word = r => (receivePolling_buffer[3 + 2 * (r - 0x0D)] << 8) | receivePolling_buffer[4 + 2 * (r - 0x0D)];
+            Label[] quantity = { label_AvgVol_CPT, label_AvgCur_CPT, label_Fre_CPT, label_TotalActPwr_CPT, label_TotalReActPwr_CPT,
+                label_TotalAppPwr_CPT, label_AvgPF_CPT, label_PhaseAVol_CPT, label_PhaseBVol_CPT, label_PhaseCVol_CPT,
+                label_PhaseACur_CPT, label_PhaseBCur_CPT, label_PhaseCCur_CPT, label_PhaseAPF_CPT, label_PhaseBPF_CPT, label_PhaseCPF_CPT,
+                label_PhaseAActPwr_CPT, label_PhaseBActPwr_CPT, label_PhaseCActPwr_CPT, label_PhaseAReActPwr_CPT, label_PhaseBReActPwr_CPT,
+                label_PhaseCReActPwr_CPT, label_PhaseAAppPwr_CPT, label_PhaseBAppPwr_CPT, label_PhaseCAppPwr_CPT };
+            for (int q = 0; q < quantity.Length; q++)
+            {
+                string unit;
+                int decimals = QuantityDecimals(q, word(0x0E), word(0x0F), word(0x10), out unit);
+                quantity[q].Text = (FormatValue((short)word(0x11 + q) / Math.Pow(10, decimals), decimals) + " " + unit).Trim();
+            }
+            // Energies count in units of 0.1, 1 or 10 kWh (000D)
+            int division = word(0x0D);
+            label_ActEgy_CPT.Text = FormatValue(((long)word(0x2A) << 16 | (long)word(0x2B)) * Math.Pow(10, division - 1), Math.Max(0, 1 - division)) + " kWh";
+            label_ReActEgy_CPT.Text = FormatValue(((long)word(0x2C) << 16 | (long)word(0x2D)) * Math.Pow(10, division - 1), Math.Max(0, 1 - division)) + " kvarh";
+            relay1to3 = new System.Collections.BitArray(new int[] { word(0x49) });
+            for (int r = 0; r < tb_RelayStatus.Length; r++)
+            {
+                tb_RelayStatus[r].Text = relay1to3[r] ? "ON" : "OFF";
+                tb_RelayStatus[r].BackColor = relay1to3[r] ? Color.Lime : Color.DarkGray;
+            }
+        }
+
+        private void btnDisconnect_Click(object sender, EventArgs e)
+        {
+            isReading = false;
+            timer.Stop();
+            serialPort.Close();
+            labelStatus.Text = "Disconnected";
+            LiveLight.BackColor = Color.DarkGray;
+            btnConnect.Enabled = true;
+            btnDisconnect.Enabled = false;
+        }
+
+        #endregion // Connect and Poll
+
+        #region[Scaling]
+
+        /// <summary>
+        /// Decimals and unit of measured quantity q (list Q of METER.md) under the decimal-point
+        /// indexes of voltage, current and power.
+        /// </summary>
+        private static int QuantityDecimals(int q, int dpVol, int dpCur, int dpPwr, out string unit)
+        {
+            if (q == 2)
+            {
+                unit = "Hz";
+                return 2;
+            }
+            if (q == 6 || (q >= 13 && q <= 15))
+            {
+                unit = "";
+                return 3;
+            }
+            if (q == 0 || (q >= 7 && q <= 9))
+            {
+                unit = "V";
+                return dpVol;
+            }
+            if (q == 1 || (q >= 10 && q <= 12))
+            {
+                unit = "A";
+                return dpCur;
+            }
+            int kind = q <= 5 ? q - 3 : (q - 16) / 3; // active, reactive, apparent
+            unit = new string[] { "", "k", "M" }[dpPwr / 3] + new string[] { "W", "var", "VA" }[kind];
+            return dpPwr % 3;
+        }
+
+        private static string FormatValue(double value, int decimals)
+        {
+            return value.ToString("F" + decimals, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// The range of a setting text box, its decimals and its unit. The register holds the value
+        /// times 10 to the decimals.
+        /// </summary>
+        private void GetRange(TextBox tb, out double min, out double max, out int decimals, out string unit)
+        {
+            int low = 0;
+            int high = 9999;
+            decimals = 0;
+            unit = "";
+            ComboBox relative = null;
+            if (tb_RelaySetPoint.Contains(tb) || tb_RelayStartBand.Contains(tb) || tb_RelayHysteresis.Contains(tb))
+            {
+                relative = cmb_RelayRelative[int.Parse((string)tb.Tag)];
+                low = tb_RelaySetPoint.Contains(tb) ? -19999 : 0;
+                high = tb_RelaySetPoint.Contains(tb) ? 29999 : tb_RelayStartBand.Contains(tb) ? 9999 : 5000;
+            }
+            else if (tb_AOLoScale.Contains(tb) || tb_AOHiScale.Contains(tb))
+            {
+                relative = cmb_AORelative[int.Parse((string)tb.Tag)];
+                low = -19999;
+                high = 29999;
+            }
+            else if (tb_OnlyForSetting_NoChange.Contains(tb))
+            {
+                low = -32768;
+                high = 32767;
+            }
+            else if (tb_OnlyForSetting_Change_Alarm.Contains(tb))
+            {
+                high = 5999;
+                decimals = 1;
+                unit = "s";
+            }
+            else if (tb_OnlyForSetting_Change_AO.Contains(tb))
+            {
+                high = 1100;
+                decimals = 1;
+                unit = "%";
+            }
+            else if (tb == textBoxPrimaryVoltage_CPT)
+            {
+                low = 1;
+                decimals = comboBoxPrimaryVoltageUnit_CPT.SelectedIndex == 1 ? 1 : 0;
+                unit = decimals == 1 ? "kV" : "V";
+            }
+            else if (tb == textBoxSecondaryVoltage_CPT)
+            {
+                low = 1;
+                high = 999;
+                unit = "V";
+            }
+            else if (tb == textBoxPrimaryCurrent_CPT || tb == textBoxPulseDevider_CPT)
+            {
+                low = 1;
+                unit = tb == textBoxPrimaryCurrent_CPT ? "A" : "";
+            }
+            else if (tb == textBox_LowCut)
+            {
+                high = 999;
+                decimals = 1;
+                unit = "%";
+            }
+            else if (tb == textBoxECI_Debonce_CPT)
+            {
+                unit = "ms";
+            }
+            else if (tb == textBoxlabelPeriodofPulseOutputHigh_CPT)
+            {
+                high = 5000;
+                unit = "x 4 ms";
+            }
+            else if (tb != textBoxPassword_CPT)
+            {
+                // averaging counts
+                low = 1;
+                high = 99;
+            }
+            if (relative != null)
+            {
+                decimals = QuantityDecimals(Math.Max(0, relative.SelectedIndex), Math.Max(0, comboBox_DP_Of_Vol_CPT.SelectedIndex),
+                    Math.Max(0, comboBox_DP_Of_Cur_CPT.SelectedIndex), Math.Max(0, comboBox_DP_Of_ActPwr_CPT.SelectedIndex), out unit);
+            }
+            min = low / Math.Pow(10, decimals);
+            max = high / Math.Pow(10, decimals);
+        }
+
+        /// <summary>
+        /// The register value that a setting control holds, or null when it holds none.
+        /// </summary>
+        private int? ControlValue(Control c)
+        {
+            ComboBox cmb = c as ComboBox;
+            if (cmb != null)
+            {
+                if (cmb.SelectedIndex < 0)
+                {
+                    return null;
+                }
+                if (cmb == cmbSecondaryCurrent)
+                {
+                    return cmb.SelectedIndex == 0 ? 1 : 5;
+                }
+                return cmb == cmb_Setting_Address ? cmb.SelectedIndex + 1 : cmb.SelectedIndex;
+            }
+            double value, min, max;
+            int decimals;
+            string unit;
+            if (!double.TryParse(c.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out value))
+            {
+                return null;
+            }
+            GetRange((TextBox)c, out min, out max, out decimals, out unit);
+            return (int)Math.Round(value * Math.Pow(10, decimals));
+        }
+
+        /// <summary>
+        /// Shows a register value in its setting control.
+        /// </summary>
+        private void ShowValue(Control c, int value)
+        {
+            ComboBox cmb = c as ComboBox;
+            if (cmb == cmbSecondaryCurrent)
+            {
+                cmb.SelectedIndex = value == 5 ? 1 : 0;
+            }
+            else if (cmb != null)
+            {
+                cmb.SelectedIndex = cmb == cmb_Setting_Address ? value - 1 : value;
+            }
+            else
+            {
+                double min, max;
+                int decimals;
+                string unit;
+                GetRange((TextBox)c, out min, out max, out decimals, out unit);
+                c.Text = FormatValue(value / Math.Pow(10, decimals), decimals);
+            }
+        }
+
+        #endregion // Scaling
+
+        #region[Read and Write Settings]
+
+        private void readToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!serialPort.IsOpen)
+            {
+                MessageBox.Show("Please connect to the meter first.", "Error");
+                return;
+            }
+            timer.Stop();
+            int[] values = new int[0x7E];
+            string fault = ReadRegisters(0x00, 0x4A, values) ?? ReadRegisters(0x4D, 0x31, values);
+            if (fault == null)
+            {
+                meterValues = values;
+                ini_time = 0;
+                // combo boxes first: the text boxes take their decimals from them
+                foreach (KeyValuePair<Control, int> pair in settingRegister.OrderBy(p => p.Key is TextBox))
+                {
+                    ShowValue(pair.Key, values[pair.Value]);
+                }
+                cmbselectindex = cmb_Setting_Parity.SelectedIndex;
+                ini_i = 1;
+                ini_time = 1;
+                labelStatus.Text = "Reading succeeded";
+            }
+            else
+            {
+                labelStatus.Text = "Reading failed: " + fault;
+            }
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Reads count registers from start into values (function 03).
+        /// </summary>
+        private string ReadRegisters(int start, int count, int[] values)
+        {
+            byte[] reply = new byte[5 + 2 * count];
+            BuildCommand(CMDbuffer, CMDbuffer_CRC, 0x03, start, count);
+            string fault = Transact(CMDbuffer, reply);
+            for (int i = 0; fault == null && i < count; i++)
+            {
+                values[start + i] = (short)((reply[3 + 2 * i] << 8) | reply[4 + 2 * i]);
+            }
+            return fault;
+        }
+
+        /// <summary>
+        /// The controls whose values are compared with the meter's and written when they differ:
+        /// combo boxes first, so that text boxes loaded after them take their ranges.
+        /// </summary>
+        private Control[] ChangeControls()
+        {
+            return cmb_OnlyForSetting.Concat(cmb_OnlyForSetting_Change_Alarm).Concat(cmb_OnlyForSetting_Change_AO).Cast<Control>()
+                .Concat(tb_OnlyForSetting_Change_System).Concat(tb_OnlyForSetting_Change_Alarm).Concat(tb_OnlyForSetting_Change_Alarm_SetPoint)
+                .Concat(tb_OnlyForSetting_Change_Alarm_StartBand).Concat(tb_OnlyForSetting_Change_Alarm_Hystersis)
+                .Concat(tb_OnlyForSetting_Change_AO).Concat(tb_OnlyForSetting_Change_AO_LowScale).Concat(tb_OnlyForSetting_Change_AO_HighScale)
+                .ToArray();
+        }
+
+        private void settingToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!serialPort.IsOpen)
+            {
+                MessageBox.Show("Please connect to the meter first.", "Error");
+                return;
+            }
+            if (ChangeControls().Concat(tb_OnlyForSetting_NoChange).Any(c => c.ForeColor == Color.Red))
+            {
+                MessageBox.Show("A setting is out of range (red)." + Environment.NewLine + "Please check again!", "Error");
+                return;
+            }
+            List<KeyValuePair<Control, int>> writes = new List<KeyValuePair<Control, int>>();
+            foreach (Control c in ChangeControls().Concat(ckb_AO_Adjustment.Checked ? tb_OnlyForSetting_NoChange : new TextBox[0]))
+            {
+                int? value = ControlValue(c);
+                if (value.HasValue && (meterValues == null || meterValues[settingRegister[c]] != value.Value || tb_OnlyForSetting_NoChange.Contains(c)))
+                {
+                    writes.Add(new KeyValuePair<Control, int>(c, value.Value));
+                }
+            }
+            if (comboBox_ResetEnergy.SelectedIndex == 1)
+            {
+                writes.Add(new KeyValuePair<Control, int>(comboBox_ResetEnergy, 1));
+            }
+            if (cmb_Change_RS485_Protocol.Checked)
+            {
+                // address, baud and parity last; ini_i and cmbselectindex keep the parity from going twice
+                foreach (ComboBox cmb in cmbRS485Protocol)
+                {
+                    int? value = ControlValue(cmb);
+                    bool changed = cmb == cmb_Setting_Parity ? ini_i == 0 || cmb.SelectedIndex != cmbselectindex
+                        : meterValues == null || meterValues[settingRegister[cmb]] != value;
+                    if (value.HasValue && changed)
+                    {
+                        writes.Add(new KeyValuePair<Control, int>(cmb, value.Value));
+                    }
+                }
+            }
+            timer.Stop();
+            progressBar.Maximum = writes.Count;
+            progressBar.Value = 0;
+            lb_SettingProgress.Text = "0 / " + writes.Count;
+            labelStartTime.Text = "Start: " + DateTime.Now.ToString("HH:mm:ss");
+            labelStopTime.Text = string.Empty;
+            bool done = true;
+            for (int k = 0; k < writes.Count && done; k++)
+            {
+                int register = writes[k].Key == comboBox_ResetEnergy ? 0x0C : settingRegister[writes[k].Key];
+                byte[] reply = new byte[8];
+                BuildCommand(SettingCMDbuffer, SettingCMDbuffer_CRC, 0x06, register, writes[k].Value);
+                string fault = Transact(SettingCMDbuffer, reply);
+                if (fault == null && !reply.SequenceEqual(SettingCMDbuffer))
+                {
+                    fault = "the reply is not the echo of the command";
+                }
+                if (fault != null)
+                {
+                    done = false;
+                    MessageBox.Show("Writing " + writes[k].Key.Name + " (register " + register.ToString("X4") + ") failed: " + fault, "Error");
+                    break;
+                }
+                if (meterValues != null)
+                {
+                    meterValues[register] = writes[k].Value;
+                }
+                if (register == 0x70)
+                {
+                    // the meter answers at its new address from now on
+                    address = writes[k].Value;
+                }
+                if (register == 0x72)
+                {
+                    cmbselectindex = writes[k].Value;
+                    ini_i = 1;
+                }
+                progressBar.Value = k + 1;
+                lb_SettingProgress.Text = (k + 1) + " / " + writes.Count;
+                lb_SettingProgress.Refresh();
+            }
+            labelStopTime.Text = "Stop: " + DateTime.Now.ToString("HH:mm:ss");
+            if (done && comboBox_ResetEnergy.SelectedIndex == 1)
+            {
+                comboBox_ResetEnergy.SelectedIndex = 0;
+            }
+            if (done && cmb_Change_RS485_Protocol.Checked)
+            {
+                // the PC side follows the meter's new RS-485 settings
+                cmb_Address.SelectedIndex = cmb_Setting_Address.SelectedIndex;
+                cmb_BauRate.SelectedIndex = cmb_Setting_BaudRate.SelectedIndex;
+                cmb_Parity.SelectedIndex = cmb_Setting_Parity.SelectedIndex;
+                OpenPort();
+            }
+            if (isReading)
+            {
+                timer.Start();
+            }
+        }
+
+        #endregion // Read and Write Settings
+
+        #region[Input Check]
+
+        private void textBox_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            TextBox tb = (TextBox)sender;
+            e.Handled = !(IsDigitOrBackspace(e.KeyChar) || (e.KeyChar == '.' && !tb.Text.Contains("."))
+                || (e.KeyChar == '-' && tb.SelectionStart == 0 && !tb.Text.Contains("-")));
+        }
+
+        private void textBox_KeyPress_Positive(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !(IsDigitOrBackspace(e.KeyChar) || (e.KeyChar == '.' && !((TextBox)sender).Text.Contains(".")));
+        }
+
+        private void textBox_KeyPress_Positive_No_Doc(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !IsDigitOrBackspace(e.KeyChar);
+        }
+
+        private static bool IsDigitOrBackspace(char key)
+        {
+            return (key >= '0' && key <= '9') || key == '\b';
+        }
+
+        private void tbSystemJudge(object sender, EventArgs e)
+        {
+            JudgeRange((TextBox)sender);
+        }
+
+        private void tbSystem_Vol_Curr_Judge(object sender, EventArgs e)
+        {
+            JudgeRange((TextBox)sender);
+        }
+
+        private void tbAlarmJudge(object sender, EventArgs e)
+        {
+            JudgeRange((TextBox)sender);
+        }
+
+        private void tbAOJudge(object sender, EventArgs e)
+        {
+            JudgeRange((TextBox)sender);
+        }
+
+        private void tbPulseAndECIJudge(object sender, EventArgs e)
+        {
+            JudgeRange((TextBox)sender);
+        }
+
+        /// <summary>
+        /// Checks a setting box in the manner of tbDelayTimeJudge: a value out of range, or with more
+        /// decimals than allowed, turns red, names the range and is reset. A lone '-' or '.' is still
+        /// being typed: it stays red without a message.
+        /// </summary>
+        private void JudgeRange(TextBox tb)
+        {
+            double min, max, value;
+            int decimals;
+            string unit;
+            GetRange(tb, out min, out max, out decimals, out unit);
+            int dot = tb.Text.IndexOf('.');
+            bool number = double.TryParse(tb.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out value);
+            if (tb.Text == string.Empty || (number && value >= min && value <= max && (dot < 0 || tb.Text.Length - dot - 1 <= decimals)))
+            {
+                tb.ForeColor = Color.Black;
+                return;
+            }
+            tb.ForeColor = Color.Red;
+            if (!number && tb.Text.Trim('-', '.') == string.Empty)
+            {
+                return;
+            }
+            if (number && value >= min && value <= max)
+            {
+                MessageBox.Show("The minimum unit is '" + FormatValue(Math.Pow(10, -decimals), decimals) + "'" + Environment.NewLine
+                    + "Please check again!", "Error");
+            }
+            else
+            {
+                MessageBox.Show("This value should be " + RangeText(tb) + Environment.NewLine + "Please check again!", "Error");
+            }
+            tb.Text = FormatValue(Math.Max(min, Math.Min(max, 0)), decimals);
+        }
+
+        private string RangeText(TextBox tb)
+        {
+            double min, max;
+            int decimals;
+            string unit;
+            GetRange(tb, out min, out max, out decimals, out unit);
+            return (FormatValue(min, decimals) + "~" + FormatValue(max, decimals) + " " + unit).Trim();
+        }
+
+        private void tbSystem_MouseHover(object sender, EventArgs e)
+        {
+            toolTip.SetToolTip((TextBox)sender, RangeText((TextBox)sender));
+        }
+
+        private void tbAlarm_MouseHover(object sender, EventArgs e)
+        {
+            toolTip.SetToolTip((TextBox)sender, RangeText((TextBox)sender));
+        }
+
+        private void tbAO_MouseHover(object sender, EventArgs e)
+        {
+            toolTip.SetToolTip((TextBox)sender, RangeText((TextBox)sender));
+        }
+
+        private void tbPulseAndECI_MouseHover(object sender, EventArgs e)
+        {
+            toolTip.SetToolTip((TextBox)sender, RangeText((TextBox)sender));
+        }
+
+        private void toolTip_Popup(object sender, PopupEventArgs e)
+        {
+            toolTip.ToolTipTitle = "Range";
+        }
+
+        #endregion // Input Check
+
+        #region[Following Fields]
+
+        private void cmbSecondaryCurrent_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            textBoxSecondaryCurrent_CPT.Text = cmbSecondaryCurrent.SelectedIndex == 1 ? "5" : "1";
+        }
+
+        private void comboBoxPrimaryVoltageUnit_CPT_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (ini_time != 0)
+            {
+                tbSystem_Vol_Curr_Judge(textBoxPrimaryVoltage_CPT, e);
+            }
+        }
+
+        private void comboBoxRelayRelative_Relay_CPT_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (ini_time != 0)
+            {
+                int r = int.Parse((string)((ComboBox)sender).Tag);
+                tbAlarmJudge(tb_RelaySetPoint[r], e);
+                tbAlarmJudge(tb_RelayStartBand[r], e);
+                tbAlarmJudge(tb_RelayHysteresis[r], e);
+            }
+        }
+
+        private void comboBoxParamRelativeAO_CPT_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (ini_time != 0)
+            {
+                int a = int.Parse((string)((ComboBox)sender).Tag);
+                tbAOJudge(tb_AOLoScale[a], e);
+                tbAOJudge(tb_AOHiScale[a], e);
+            }
+        }
+
+        private void cmb_WiringandInput_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            lbwarning.Visible = meterValues != null && cmb_WiringandInput.SelectedIndex != meterValues[0x00];
+        }
+
+        #endregion // Following Fields
+
+        #region[Setting File]
+
+        private void saveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = "Setting files (*.txt)|*.txt|All files (*.*)|*.*";
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    SaveSettingFile(dialog.FileName);
+                }
+            }
+        }
+
+        private void loadToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                dialog.Filter = "Setting files (*.txt)|*.txt|All files (*.*)|*.*";
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    LoadSettingFile(dialog.FileName);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The controls of a setting file, in the order that it lists them.
+        /// </summary>
+        private Control[] SettingFileControls()
+        {
+            return ChangeControls().Concat(tb_OnlyForSetting_NoChange).Concat(cmbRS485Protocol).ToArray();
+        }
+
+        /// <summary>
+        /// Writes every setting control as ControlName=Value: combo boxes by SelectedIndex, text boxes
+        /// by Text.
+        /// </summary>
+        public void SaveSettingFile(string path)
+        {
+            File.WriteAllLines(path, SettingFileControls().Select(c => c.Name + "="
+                + (c is ComboBox ? ((ComboBox)c).SelectedIndex.ToString(CultureInfo.InvariantCulture) : c.Text)).ToArray());
+        }
+
+        /// <summary>
+        /// Sets the controls back from a setting file. A line with an unknown name, or an index out of
+        /// range, stops the load.
+        /// </summary>
+        public void LoadSettingFile(string path)
+        {
+            Dictionary<string, Control> controls = SettingFileControls().ToDictionary(c => c.Name);
+            ini_time = 0;
+            try
+            {
+                foreach (string line in File.ReadAllLines(path).Where(l => l.Trim() != string.Empty))
+                {
+                    int equal = line.IndexOf('=');
+                    Control c;
+                    int index;
+                    if (equal < 0 || !controls.TryGetValue(line.Substring(0, equal), out c))
+                    {
+                        MessageBox.Show("Unknown setting in line:" + Environment.NewLine + line, "Error");
+                        return;
+                    }
+                    ComboBox cmb = c as ComboBox;
+                    if (cmb == null)
+                    {
+                        c.Text = line.Substring(equal + 1);
+                    }
+                    else if (int.TryParse(line.Substring(equal + 1), NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out index)
+                        && index >= -1 && index < cmb.Items.Count)
+                    {
+                        cmb.SelectedIndex = index;
+                    }
+                    else
+                    {
+                        MessageBox.Show("The value does not fit in line:" + Environment.NewLine + line, "Error");
+                        return;
+                    }
+                }
+            }
+            finally
+            {
+                ini_time = 1;
+            }
+        }
+
+        #endregion // Setting File
+
+        #region[Language]
+
+        private void LanguageChangedEvent(object sender, EventArgs e)
+        {
+            ToolStripMenuItem chosen = (ToolStripMenuItem)sender;
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo(new string[] { "en", "zh-TW", "zh-CN" }[int.Parse((string)chosen.Tag)]);
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(Form1));
+            resources.ApplyResources(this, "$this");
+            ApplyCaptions(resources, Controls);
+            ini_time = 0;
+            foreach (ComboBox cmb in cmb_OnlyForLanguageConvert.Concat(cmb_OnlyForRelayModeLanguageConvert).Concat(cmb_OnlyForPulseLanguageConvert))
+            {
+                int index = cmb.SelectedIndex;
+                for (int i = 0; i < cmb.Items.Count; i++)
+                {
+                    cmb.Items[i] = resources.GetString(cmb.Name + ".Items" + (i == 0 ? string.Empty : i.ToString(CultureInfo.InvariantCulture)));
+                }
+                cmb.SelectedIndex = index;
+            }
+            ini_time = 1;
+            foreach (ToolStripMenuItem item in lanToolStripMenuItem.DropDownItems)
+            {
+                item.Checked = item == chosen;
+            }
+        }
+
+        /// <summary>
+        /// Applies the form's resources of the current UI culture to the controls and menu items.
+        /// </summary>
+        private void ApplyCaptions(ComponentResourceManager resources, System.Collections.IEnumerable controls)
+        {
+            foreach (object item in controls)
+            {
+                Control c = item as Control;
+                ToolStripItem menuItem = item as ToolStripItem;
+                resources.ApplyResources(item, c != null ? c.Name : menuItem.Name);
+                if (item is MenuStrip)
+                {
+                    ApplyCaptions(resources, ((MenuStrip)item).Items);
+                }
+                else if (item is ToolStripMenuItem)
+                {
+                    ApplyCaptions(resources, ((ToolStripMenuItem)item).DropDownItems);
+                }
+                else if (c != null)
+                {
+                    ApplyCaptions(resources, c.Controls);
+                }
+            }
+        }
+
+        #endregion // Language
+
+        #region[Frame Tools]
+
+        private void btnTest_Click(object sender, EventArgs e)
+        {
+            byte[] frame = HexFrameWithCRC(textBox1.Text);
+            if (frame == null)
+            {
+                return;
+            }
+            if (!serialPort.IsOpen)
+            {
+                MessageBox.Show("Please connect to the meter first.", "Error");
+                return;
+            }
+            timer.Stop();
+            serialPort.DiscardInBuffer();
+            serialPort.Write(frame, 0, frame.Length);
+            if (ReceiveFrame(new byte[256], 256) == 0)
+            {
+                tb_bufferShow.Text = "no reply";
+            }
+            if (isReading)
+            {
+                timer.Start();
+            }
+        }
+
+        private void textBox2_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                byte[] frame = HexFrameWithCRC(tbTest.Text);
+                if (frame != null)
+                {
+                    tb_bufferShow.Text = ToHex(frame, frame.Length);
+                }
+            }
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            tb_bufferShow.Clear();
+        }
+
+        #endregion // Frame Tools
     }
 }
