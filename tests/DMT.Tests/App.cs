@@ -148,6 +148,7 @@ namespace DMT.Tests
         public void Connect(string port)
         {
             Type("cmb_Port", port);
+            Type("tb_DelayTime", "200");
             Click("btnConnect");
             Assert.True(Until(() => Text("labelStatus") == "Connected"), "status: " + Text("labelStatus"));
         }
@@ -163,19 +164,21 @@ namespace DMT.Tests
     }
 
     /// <summary>
-    /// Runs stubs/meter.py on a link of its own, with --set values; a corrupting stand-in spoils the
-    /// CRC of every reply. The test run needs LD_PRELOAD=stubs/ptyshim.so (README).
+    /// Runs stubs/meter.py on a link of its own, with --set values. A spoiling stand-in passes each
+    /// reply r through a Python expression first. The test run needs LD_PRELOAD=stubs/ptyshim.so.
     /// </summary>
     sealed class StandIn : IDisposable
     {
+        public const string BadCRC = "r[:-1] + bytes([r[-1] ^ 1])";
+        public const string OtherAddress = "meter.with_crc(bytes([r[0] + 1]) + r[1:-2])";
         public readonly string Port = "/tmp/dmt-test-" + Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly Process process;
 
-        public StandIn(params string[] settings) : this(false, settings)
+        public StandIn(params string[] settings) : this(settings, null)
         {
         }
 
-        public StandIn(bool corruptCRC, params string[] settings)
+        StandIn(string[] settings, string spoil)
         {
             string stubs = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(stubs, "stubs", "meter.py")))
@@ -183,18 +186,20 @@ namespace DMT.Tests
                 stubs = Path.GetDirectoryName(stubs.TrimEnd('/'));
             }
             stubs = Path.Combine(stubs, "stubs");
-            string arguments = Port + string.Concat(settings.Select(s => " --set " + s));
-            string script = corruptCRC
-                ? "-c \"import sys; sys.path.insert(0, '" + stubs + "'); import meter; answer = meter.Meter.answer; "
-                  + "meter.Meter.answer = lambda self, f: (lambda r: r and r[:-1] + bytes([r[-1] ^ 1]))(answer(self, f)); "
-                  + "meter.main()\""
-                : Path.Combine(stubs, "meter.py");
-            process = Process.Start(new ProcessStartInfo("python3", script + " " + arguments)
+            string script = spoil == null ? Path.Combine(stubs, "meter.py")
+                : "-c \"import sys; sys.path.insert(0, '" + stubs + "'); import meter; answer = meter.Meter.answer; "
+                  + "meter.Meter.answer = lambda self, f: (lambda r: r and " + spoil + ")(answer(self, f)); meter.main()\"";
+            process = Process.Start(new ProcessStartInfo("python3", script + " " + Port + string.Concat(settings.Select(s => " --set " + s)))
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
             });
             process.StandardOutput.ReadLine();
+        }
+
+        public static StandIn Spoiling(string spoil, params string[] settings)
+        {
+            return new StandIn(settings, spoil);
         }
 
         public void Dispose()
