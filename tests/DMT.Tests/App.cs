@@ -204,7 +204,10 @@ namespace DMT.Tests
 
         public void Dispose()
         {
-            process.Kill();
+            if (!process.HasExited)
+            {
+                process.Kill();
+            }
             process.WaitForExit();
             File.Delete(Port);
         }

@@ -50,6 +50,9 @@ namespace DMT.Tests
                     Assert.True(App.Until(() => app.Text("labelStatus") == spoil[1]), app.Text("labelStatus"));
                     Assert.Equal(string.Empty, app.Text("label_AvgVol_CPT"));
                     Assert.Equal(Color.Red, app.Run(() => app.Get<TextBox>("LiveLight").BackColor));
+                    app.Click("readToolStripMenuItem");
+                    Assert.Equal("Reading failed: " + spoil[1], app.Text("labelStatus"));
+                    Assert.Equal(string.Empty, app.Text("textBoxAvgVol_CPT"));
                 }
             }
         }
