@@ -23,6 +23,7 @@ namespace DMT.Tests
         readonly Thread thread;
         public Form1 Form;
         public readonly List<string> Messages = new List<string>();
+        readonly HashSet<Form> shown = new HashSet<Form>();
 
         public App()
         {
@@ -35,12 +36,16 @@ namespace DMT.Tests
                 System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
                 closer.Tick += (s, e) =>
                 {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != Form).ToArray())
+                    // a box is closed once it shows, and closed again until it is gone
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Visible).ToArray())
                     {
                         FieldInfo text = box.GetType().GetField("msgbox_text", Hidden);
                         lock (Messages)
                         {
-                            Messages.Add(text != null ? (string)text.GetValue(box) : box.Text);
+                            if (shown.Add(box))
+                            {
+                                Messages.Add(text != null ? (string)text.GetValue(box) : box.Text);
+                            }
                         }
                         box.Close();
                     }
@@ -67,12 +72,22 @@ namespace DMT.Tests
 
         public void Run(Action action)
         {
-            Form.Invoke(action);
+            Run<object>(() =>
+            {
+                action();
+                return null;
+            });
         }
 
         public T Run<T>(Func<T> function)
         {
-            return (T)Form.Invoke(function);
+            if (!Form.InvokeRequired)
+            {
+                return function();
+            }
+            IAsyncResult call = Form.BeginInvoke(function);
+            Assert.True(call.AsyncWaitHandle.WaitOne(20000), "the window does not answer");
+            return (T)Form.EndInvoke(call);
         }
 
         /// <summary>A control, or a menu item, by its name.</summary>
