@@ -31,6 +31,8 @@ namespace DMT.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             Assert.True(Until(() => (Form = Application.OpenForms.OfType<Form1>().FirstOrDefault()) != null && Form.IsHandleCreated));
+            // Form1_Load has run once it has filled the control arrays
+            Assert.True(Until(() => Run(() => Form.cmb_OnlyForLanguageConvert != null)));
             Run(() =>
             {
                 System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
