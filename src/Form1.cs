@@ -1358,22 +1358,30 @@ namespace SYNELIX
 
         private void tbSystem_MouseHover(object sender, EventArgs e)
         {
-            toolTip.SetToolTip((TextBox)sender, RangeText((TextBox)sender));
+            ShowRange((TextBox)sender);
         }
 
         private void tbAlarm_MouseHover(object sender, EventArgs e)
         {
-            toolTip.SetToolTip((TextBox)sender, RangeText((TextBox)sender));
+            ShowRange((TextBox)sender);
         }
 
         private void tbAO_MouseHover(object sender, EventArgs e)
         {
-            toolTip.SetToolTip((TextBox)sender, RangeText((TextBox)sender));
+            ShowRange((TextBox)sender);
         }
 
         private void tbPulseAndECI_MouseHover(object sender, EventArgs e)
         {
-            toolTip.SetToolTip((TextBox)sender, RangeText((TextBox)sender));
+            ShowRange((TextBox)sender);
+        }
+
+        /// <summary>
+        /// Shows the range of the hovered box below it.
+        /// </summary>
+        private void ShowRange(TextBox tb)
+        {
+            toolTip.Show(RangeText(tb), tb, 0, tb.Height, toolTip.AutoPopDelay);
         }
 
         private void toolTip_Popup(object sender, PopupEventArgs e)

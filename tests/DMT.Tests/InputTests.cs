@@ -123,8 +123,11 @@ namespace DMT.Tests
                 app.Select("comboBox_DP_Of_ActPwr_CPT", 4);
                 app.Select("comboBoxParamRelativeAO2_CPT", 3);
                 app.Raise("textBoxHighScaleAO2_CPT", "OnMouseHover", System.EventArgs.Empty);
+                // the tip that Mono's ToolTip shows is its window's text
                 ToolTip tip = (ToolTip)typeof(Form1).GetField("toolTip", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.Form);
-                Assert.Equal("-1999.9~2999.9 kW", app.Run(() => tip.GetToolTip(app.Get<TextBox>("textBoxHighScaleAO2_CPT"))));
+                Control shown = (Control)typeof(ToolTip).GetField("tooltip_window", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tip);
+                Assert.Equal("-1999.9~2999.9 kW", app.Run(() => shown.Visible ? shown.Text : null));
+                Assert.Equal("Range", app.Run(() => tip.ToolTipTitle));
             }
         }
 
