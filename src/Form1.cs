@@ -1131,7 +1131,10 @@ namespace SYNELIX
             {
                 labelStatus.Text = "Reading failed: " + fault;
             }
-            timer.Start();
+            if (isReading)
+            {
+                timer.Start();
+            }
         }
 
         /// <summary>
