@@ -68,6 +68,10 @@ namespace DMT.Tests
                 Assert.Equal("250.0", app.Text("textBoxHighScaleAO1_CPT"));
                 app.Click("settingToolStripMenuItem2");
                 Assert.Equal("0 / 0", app.Text("lb_SettingProgress"));
+                // zero and span of the 4 AOs go every time, while the adjustment is checked
+                app.Run(() => app.Get<CheckBox>("ckb_AO_Adjustment").Checked = true);
+                app.Click("settingToolStripMenuItem2");
+                Assert.Equal("8 / 8", app.Text("lb_SettingProgress"));
             }
         }
 
