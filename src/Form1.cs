@@ -790,15 +790,12 @@ namespace SYNELIX
         {
             string[] tokens = text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             byte[] frame = new byte[tokens.Length + 2];
-            for (int i = 0; i < tokens.Length; i++)
+            bool hex = tokens.Length > 0;
+            for (int i = 0; hex && i < tokens.Length; i++)
             {
-                if (!byte.TryParse(tokens[i], NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out frame[i]))
-                {
-                    tokens = new string[0];
-                    break;
-                }
+                hex = byte.TryParse(tokens[i], NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out frame[i]);
             }
-            if (tokens.Length == 0)
+            if (!hex)
             {
                 MessageBox.Show("Please type hex bytes, for example 01 03 00 70 00 03", "Error");
                 return null;
@@ -898,8 +895,9 @@ namespace SYNELIX
             }
             // Energies count in units of 0.1, 1 or 10 kWh (000D)
             int division = word(0x0D);
-            label_ActEgy_CPT.Text = FormatValue(((long)word(0x2A) << 16 | (long)word(0x2B)) * Math.Pow(10, division - 1), Math.Max(0, 1 - division)) + " kWh";
-            label_ReActEgy_CPT.Text = FormatValue(((long)word(0x2C) << 16 | (long)word(0x2D)) * Math.Pow(10, division - 1), Math.Max(0, 1 - division)) + " kvarh";
+            Func<int, string> energy = r => FormatValue(((long)word(r) << 16 | (long)word(r + 1)) * Math.Pow(10, division - 1), Math.Max(0, 1 - division));
+            label_ActEgy_CPT.Text = energy(0x2A) + " kWh";
+            label_ReActEgy_CPT.Text = energy(0x2C) + " kvarh";
             relay1to3 = new System.Collections.BitArray(new int[] { word(0x49) });
             for (int r = 0; r < tb_RelayStatus.Length; r++)
             {
@@ -1064,15 +1062,12 @@ namespace SYNELIX
                 }
                 return cmb == cmb_Setting_Address ? cmb.SelectedIndex + 1 : cmb.SelectedIndex;
             }
-            double value, min, max;
-            int decimals;
-            string unit;
+            double value;
             if (!double.TryParse(c.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out value))
             {
                 return null;
             }
-            GetRange((TextBox)c, out min, out max, out decimals, out unit);
-            return (int)Math.Round(value * Math.Pow(10, decimals));
+            return (int)Math.Round(value * Math.Pow(10, DecimalsOf((TextBox)c)));
         }
 
         /// <summary>
@@ -1091,12 +1086,18 @@ namespace SYNELIX
             }
             else
             {
-                double min, max;
-                int decimals;
-                string unit;
-                GetRange((TextBox)c, out min, out max, out decimals, out unit);
+                int decimals = DecimalsOf((TextBox)c);
                 c.Text = FormatValue(value / Math.Pow(10, decimals), decimals);
             }
+        }
+
+        private int DecimalsOf(TextBox tb)
+        {
+            double min, max;
+            int decimals;
+            string unit;
+            GetRange(tb, out min, out max, out decimals, out unit);
+            return decimals;
         }
 
         #endregion // Scaling
@@ -1211,9 +1212,9 @@ namespace SYNELIX
             labelStartTime.Text = "Start: " + DateTime.Now.ToString("HH:mm:ss");
             labelStopTime.Text = string.Empty;
             bool done = true;
-            for (int k = 0; k < writes.Count && done; k++)
+            for (int k = 0; k < writes.Count; k++)
             {
-                int register = writes[k].Key == comboBox_ResetEnergy ? 0x0C : settingRegister[writes[k].Key];
+                int register = settingRegister[writes[k].Key];
                 byte[] reply = new byte[8];
                 BuildCommand(SettingCMDbuffer, SettingCMDbuffer_CRC, 0x06, register, writes[k].Value);
                 string fault = Transact(SettingCMDbuffer, reply);
