@@ -2,8 +2,8 @@
 """Stand-in for the three-phase power meter, not the real device: a Modbus RTU slave on a
 pseudo-terminal, Python 3 standard library only.
 
-It opens a pseudo-terminal, links its slave end to the path given, keeps the register table of
-../shared/METER.md (0000-007D) with the factory values, and answers function 03 (read) and 06
+It opens a pseudo-terminal, links its slave end to the path given, keeps the meter's register table
+(0000-007D) with its factory values, and answers function 03 (read) and 06
 (write) from it with real CRCs. Outside 0000-007D it answers error 02, other functions error 01;
 frames for another address or with a bad CRC get no answer. Writing 1 to 000C clears both energy
 counters; after a write to 0070 it answers only at the new address.
