@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace SYNELIX {
@@ -13,13 +14,14 @@ namespace SYNELIX {
             // Counts the dot plus the digits after it, so "12.3" gives 4 - 2 = 2 and "12.34" gives
             // 3; text without a dot gives 0.
             decimalDigit = delayTime.Text.Length - decimalDigit;
+            double value;
+            bool number = double.TryParse(delayTime.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out value);
             if ((delayTime.Text != string.Empty
-                && double.Parse(delayTime.Text) > 599.9)
+                && (!number || value > 599.9))
                 || decimalDigit > 2 ){
                 delayTime.ForeColor = Color.Red;
-                // Text is never empty here, because a count above 2 needs at least three
-                // characters.
-                if (double.Parse(delayTime.Text) > 599.9) {
+                // Text that is no number, such as a lone '.', stays red without a message.
+                if (number && value > 599.9) {
                     MessageBox.Show("This value should be 0.0~599.9" + Environment.NewLine
                     + "Please check again!", "Error");
                     delayTime.Text = "0.0";

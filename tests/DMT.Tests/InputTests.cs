@@ -112,6 +112,11 @@ namespace DMT.Tests
                 Judged(app, "textBoxPulseDevider_CPT", "0", "This value should be 1~9999", "1");
                 Judged(app, "textBoxlabelPeriodofPulseOutputHigh_CPT", "5000", null);
                 Judged(app, "textBoxECI_Debonce_CPT", "10000", "This value should be 0~9999 ms", "0");
+                // tbDelayTimeJudge: a lone '.' is no number yet, red without a message, then ".5" is fine
+                app.Type("textBoxRelayStartDelay_Relay1_CPT", ".");
+                Assert.Empty(app.TakeMessages());
+                Assert.Equal(Color.Red, app.Run(() => app.Get<TextBox>("textBoxRelayStartDelay_Relay1_CPT").ForeColor));
+                Judged(app, "textBoxRelayStartDelay_Relay1_CPT", ".5", null);
             }
         }
 
