@@ -591,7 +591,7 @@ namespace SYNELIX
             tb_OnlyForSetting_Change_AO_HighScale = tb_AOHiScale;
             cmb_OnlyForLanguageConvert = cmb_RelayRelative.Concat(cmb_AORelative).ToArray();
 
-            // Registers (METER.md)
+            // The meter register of each setting control
             MapRegisters(cmb_System, 0x00, 0x02, 0x05, 0x0B, 0x0C, 0x0D, 0x0E, 0x0F, 0x10);
             MapRegisters(tb_System, 0x01, 0x03, 0x04, 0x06, 0x07, 0x08, 0x09, 0x0A);
             for (int r = 0; r < 3; r++)
@@ -922,8 +922,8 @@ namespace SYNELIX
         #region[Scaling]
 
         /// <summary>
-        /// Decimals and unit of measured quantity q (list Q of METER.md) under the decimal-point
-        /// indexes of voltage, current and power.
+        /// Decimals and unit of measured quantity q, in the order of the labels in ShowMeasurement
+        /// (registers 0011 on), under the decimal-point indexes of voltage, current and power.
         /// </summary>
         private static int QuantityDecimals(int q, int dpVol, int dpCur, int dpPwr, out string unit)
         {
