@@ -3002,7 +3002,7 @@ namespace SYNELIX
             this.linkLabelContactUs.BackColor = System.Drawing.Color.White;
             this.linkLabelContactUs.Name = "linkLabelContactUs";
             this.linkLabelContactUs.TabStop = true;
-            this.linkLabelContactUs.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelContactUs_LinkClicked_1);
+            this.linkLabelContactUs.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelContactUs_LinkClicked);
             // 
             // label54
             // 
@@ -3168,7 +3168,7 @@ namespace SYNELIX
             // 
             // timer
             // 
-            this.timer.Tick += new System.EventHandler(this.timer1_Tick);
+            this.timer.Tick += new System.EventHandler(this.timer_Tick);
             // 
             // LiveLight
             // 
@@ -3197,7 +3197,7 @@ namespace SYNELIX
             // 
             resources.ApplyResources(this.tbTest, "tbTest");
             this.tbTest.Name = "tbTest";
-            this.tbTest.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox2_KeyDown);
+            this.tbTest.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tbTest_KeyDown);
             // 
             // label44
             // 

@@ -658,7 +658,7 @@ namespace SYNELIX
             OpenLink(linkLabelWebsite.Text);
         }
 
-        private void linkLabelContactUs_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
+        private void linkLabelContactUs_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             OpenLink("mailto:" + linkLabelContactUs.Text);
         }
@@ -853,7 +853,7 @@ namespace SYNELIX
             serialPort.Open();
         }
 
-        private void timer1_Tick(object sender, EventArgs e)
+        private void timer_Tick(object sender, EventArgs e)
         {
             if (!isReading)
             {
@@ -1607,7 +1607,7 @@ namespace SYNELIX
             }
         }
 
-        private void textBox2_KeyDown(object sender, KeyEventArgs e)
+        private void tbTest_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
