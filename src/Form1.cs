@@ -174,7 +174,7 @@ namespace SYNELIX
         /// Like ini_time, this keeps the first comparison for the parity box from counting as a
         /// change.
         /// </summary>
-        private int ini_i; //用在初始化比對要不要寄送Setting_Parity框格用的
+        private int ini_Parity; //用在初始化比對要不要寄送Setting_Parity框格用的
         /// <summary>
         /// The last index sent for the parity box is remembered so the same setting command is not
         /// sent twice.
@@ -1124,7 +1124,7 @@ namespace SYNELIX
                     ShowValue(pair.Key, values[pair.Value]);
                 }
                 cmbselectindex = cmb_Setting_Parity.SelectedIndex;
-                ini_i = 1;
+                ini_Parity = 1;
                 ini_time = 1;
                 labelStatus.Text = "Reading succeeded";
             }
@@ -1193,11 +1193,11 @@ namespace SYNELIX
             }
             if (cmb_Change_RS485_Protocol.Checked)
             {
-                // address, baud and parity last; ini_i and cmbselectindex keep the parity from going twice
+                // address, baud and parity last; ini_Parity and cmbselectindex keep the parity from going twice
                 foreach (ComboBox cmb in cmbRS485Protocol)
                 {
                     int? value = ControlValue(cmb);
-                    bool changed = cmb == cmb_Setting_Parity ? ini_i == 0 || cmb.SelectedIndex != cmbselectindex
+                    bool changed = cmb == cmb_Setting_Parity ? ini_Parity == 0 || cmb.SelectedIndex != cmbselectindex
                         : meterValues == null || meterValues[settingRegister[cmb]] != value;
                     if (value.HasValue && changed)
                     {
@@ -1240,7 +1240,7 @@ namespace SYNELIX
                 if (register == 0x72)
                 {
                     cmbselectindex = writes[k].Value;
-                    ini_i = 1;
+                    ini_Parity = 1;
                 }
                 progressBar.Value = k + 1;
                 lb_SettingProgress.Text = (k + 1) + " / " + writes.Count;
