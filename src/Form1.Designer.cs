@@ -729,13 +729,13 @@ namespace SYNELIX
             // 
             resources.ApplyResources(this.tb_TimeOut, "tb_TimeOut");
             this.tb_TimeOut.Name = "tb_TimeOut";
-            this.tb_TimeOut.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_KeyPress_Positive_No_Doc);
+            this.tb_TimeOut.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_KeyPress_Positive_No_Dot);
             // 
             // tb_DelayTime
             // 
             resources.ApplyResources(this.tb_DelayTime, "tb_DelayTime");
             this.tb_DelayTime.Name = "tb_DelayTime";
-            this.tb_DelayTime.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_KeyPress_Positive_No_Doc);
+            this.tb_DelayTime.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_KeyPress_Positive_No_Dot);
             // 
             // label2
             // 
@@ -2888,7 +2888,7 @@ namespace SYNELIX
             resources.ApplyResources(this.textBoxECI_Debonce_CPT, "textBoxECI_Debonce_CPT");
             this.textBoxECI_Debonce_CPT.Name = "textBoxECI_Debonce_CPT";
             this.textBoxECI_Debonce_CPT.TextChanged += new System.EventHandler(this.tbPulseAndECIJudge);
-            this.textBoxECI_Debonce_CPT.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_KeyPress_Positive_No_Doc);
+            this.textBoxECI_Debonce_CPT.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_KeyPress_Positive_No_Dot);
             this.textBoxECI_Debonce_CPT.MouseHover += new System.EventHandler(this.tbPulseAndECI_MouseHover);
             // 
             // label32
@@ -2959,7 +2959,7 @@ namespace SYNELIX
             resources.ApplyResources(this.textBoxPulseDevider_CPT, "textBoxPulseDevider_CPT");
             this.textBoxPulseDevider_CPT.Name = "textBoxPulseDevider_CPT";
             this.textBoxPulseDevider_CPT.TextChanged += new System.EventHandler(this.tbPulseAndECIJudge);
-            this.textBoxPulseDevider_CPT.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_KeyPress_Positive_No_Doc);
+            this.textBoxPulseDevider_CPT.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_KeyPress_Positive_No_Dot);
             this.textBoxPulseDevider_CPT.MouseHover += new System.EventHandler(this.tbPulseAndECI_MouseHover);
             // 
             // label22
@@ -2972,7 +2972,7 @@ namespace SYNELIX
             resources.ApplyResources(this.textBoxlabelPeriodofPulseOutputHigh_CPT, "textBoxlabelPeriodofPulseOutputHigh_CPT");
             this.textBoxlabelPeriodofPulseOutputHigh_CPT.Name = "textBoxlabelPeriodofPulseOutputHigh_CPT";
             this.textBoxlabelPeriodofPulseOutputHigh_CPT.TextChanged += new System.EventHandler(this.tbPulseAndECIJudge);
-            this.textBoxlabelPeriodofPulseOutputHigh_CPT.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_KeyPress_Positive_No_Doc);
+            this.textBoxlabelPeriodofPulseOutputHigh_CPT.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_KeyPress_Positive_No_Dot);
             this.textBoxlabelPeriodofPulseOutputHigh_CPT.MouseHover += new System.EventHandler(this.tbPulseAndECI_MouseHover);
             // 
             // label23

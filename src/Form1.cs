@@ -1281,7 +1281,7 @@ namespace SYNELIX
             e.Handled = !(IsDigitOrBackspace(e.KeyChar) || (e.KeyChar == '.' && !((TextBox)sender).Text.Contains(".")));
         }
 
-        private void textBox_KeyPress_Positive_No_Doc(object sender, KeyPressEventArgs e)
+        private void textBox_KeyPress_Positive_No_Dot(object sender, KeyPressEventArgs e)
         {
             e.Handled = !IsDigitOrBackspace(e.KeyChar);
         }
